@@ -1,0 +1,30 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+[TestClass]
+public class IntegerRecordTests
+{
+    [TestMethod]
+    public void CopyFromTakesValueAndTag()
+    {
+        IntegerRecord source = new IntegerRecord();
+        source.SetValue(7);
+        source.SetTag("a");
+        IntegerRecord record = new IntegerRecord();
+        Assert.AreSame(record, record.CopyFrom(source));
+        Assert.AreEqual(7, record.GetValue());
+        Assert.AreEqual("a", record.GetTag());
+    }
+
+    [TestMethod]
+    public void CloneIsSeparate()
+    {
+        IntegerRecord record = new IntegerRecord();
+        record.SetValue(7);
+        record.SetTag("a");
+        IntegerRecord copy = (IntegerRecord)record.Clone();
+        record.SetValue(8);
+        record.SetTag("b");
+        Assert.AreEqual(7, copy.GetValue());
+        Assert.AreEqual("a", copy.GetTag());
+    }
+}
