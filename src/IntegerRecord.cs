@@ -23,9 +23,6 @@ internal sealed class IntegerRecord : UnsupportedValue
 
     public override DataValue CopyFrom(DataValue value)
     {
-        // The tag is copied before the kind check, so a rejected value still leaves its tag on
-        // this record.
-        this.SetTag(value.GetTag());
         switch (value.Kind())
         {
             case RecordKind.Integer:
@@ -35,6 +32,7 @@ internal sealed class IntegerRecord : UnsupportedValue
             default:
                 throw new System.ArgumentOutOfRangeException();
         }
+        this.SetTag(value.GetTag());
         return this;
     }
 

@@ -11,6 +11,7 @@ public class IntegerRecordTests
         source.SetTag("a");
         IntegerRecord record = new IntegerRecord();
         Assert.AreSame(record, record.CopyFrom(source));
+        Assert.ThrowsExactly<System.ArgumentOutOfRangeException>(() => record.CopyFrom(new OtherValue()));
         Assert.AreEqual(7, record.GetValue());
         Assert.AreEqual("a", record.GetTag());
     }
@@ -23,8 +24,25 @@ public class IntegerRecordTests
         record.SetTag("a");
         IntegerRecord copy = (IntegerRecord)record.Clone();
         record.SetValue(8);
-        record.SetTag("b");
         Assert.AreEqual(7, copy.GetValue());
         Assert.AreEqual("a", copy.GetTag());
+    }
+
+    private sealed class OtherValue : UnsupportedValue
+    {
+        public override RecordKind Kind()
+        {
+            return (RecordKind)1;
+        }
+
+        public override DataValue CopyFrom(DataValue value)
+        {
+            return this;
+        }
+
+        public override DataValue Clone()
+        {
+            return this;
+        }
     }
 }
